@@ -54,7 +54,7 @@ namespace BrideNo.Tools.DDDProjector {
 			this._layerSettingsTableLayoutPanel.Controls.Add(this._persistenceLayerSettingControl, 0, 1);
 			this._layerSettingsTableLayoutPanel.Controls.Add(this._domainLayerSettingControl, 0, 2);
 			this._layerSettingsTableLayoutPanel.Location = new System.Drawing.Point(0, 0);
-			this._layerSettingsTableLayoutPanel.Name = global::System.String.Intern("_layerSettingsTableLayoutPanel");
+			this._layerSettingsTableLayoutPanel.Name = "_layerSettingsTableLayoutPanel";
 			this._layerSettingsTableLayoutPanel.RowCount = 3;
 			this._layerSettingsTableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 185F));
 			this._layerSettingsTableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 185F));
@@ -66,15 +66,15 @@ namespace BrideNo.Tools.DDDProjector {
 			// 
 			this._applicationLayerSettingControl.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
 						| System.Windows.Forms.AnchorStyles.Right)));
-			this._applicationLayerSettingControl.BaseProjectAssemblyName = global::System.String.Intern("Base.Application");
-			this._applicationLayerSettingControl.BaseProjectName = global::System.String.Intern("Base.Application");
-			this._applicationLayerSettingControl.BaseProjectNamespace = global::System.String.Intern("Base.Application");
-			this._applicationLayerSettingControl.LayerName = global::System.String.Intern("アプリケーションレイヤ");
+			this._applicationLayerSettingControl.BaseProjectAssemblyName = "Base.Application";
+			this._applicationLayerSettingControl.BaseProjectName = "Base.Application";
+			this._applicationLayerSettingControl.BaseProjectNamespace = "Base.Application";
+			this._applicationLayerSettingControl.LayerName = "アプリケーションレイヤ";
 			this._applicationLayerSettingControl.Location = new System.Drawing.Point(3, 3);
-			this._applicationLayerSettingControl.MainProjectAssemblyName = global::System.String.Intern("Main.Application");
-			this._applicationLayerSettingControl.MainProjectName = global::System.String.Intern("Main.Application");
-			this._applicationLayerSettingControl.MainProjectNamespace = global::System.String.Intern("Main.Application");
-			this._applicationLayerSettingControl.Name = global::System.String.Intern("_applicationLayerSettingControl");
+			this._applicationLayerSettingControl.MainProjectAssemblyName = "Main.Application";
+			this._applicationLayerSettingControl.MainProjectName = "Main.Application";
+			this._applicationLayerSettingControl.MainProjectNamespace = "Main.Application";
+			this._applicationLayerSettingControl.Name = "_applicationLayerSettingControl";
 			this._applicationLayerSettingControl.Padding = new System.Windows.Forms.Padding(5);
 			this._applicationLayerSettingControl.Size = new System.Drawing.Size(497, 179);
 			this._applicationLayerSettingControl.TabIndex = 0;
@@ -83,15 +83,15 @@ namespace BrideNo.Tools.DDDProjector {
 			// 
 			this._persistenceLayerSettingControl.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
 						| System.Windows.Forms.AnchorStyles.Right)));
-			this._persistenceLayerSettingControl.BaseProjectAssemblyName = global::System.String.Intern("Base.Persistence");
-			this._persistenceLayerSettingControl.BaseProjectName = global::System.String.Intern("Base.Persistence");
-			this._persistenceLayerSettingControl.BaseProjectNamespace = global::System.String.Intern("Base.Persistence");
-			this._persistenceLayerSettingControl.LayerName = global::System.String.Intern("パーシステンスレイヤ");
+			this._persistenceLayerSettingControl.BaseProjectAssemblyName = "Base.Persistence";
+			this._persistenceLayerSettingControl.BaseProjectName = "Base.Persistence";
+			this._persistenceLayerSettingControl.BaseProjectNamespace = "Base.Persistence";
+			this._persistenceLayerSettingControl.LayerName = "パーシステンスレイヤ";
 			this._persistenceLayerSettingControl.Location = new System.Drawing.Point(3, 188);
-			this._persistenceLayerSettingControl.MainProjectAssemblyName = global::System.String.Intern("Main.Persistence");
-			this._persistenceLayerSettingControl.MainProjectName = global::System.String.Intern("Main.Persistence");
-			this._persistenceLayerSettingControl.MainProjectNamespace = global::System.String.Intern("Main.Persistence");
-			this._persistenceLayerSettingControl.Name = global::System.String.Intern("_persistenceLayerSettingControl");
+			this._persistenceLayerSettingControl.MainProjectAssemblyName = "Main.Persistence";
+			this._persistenceLayerSettingControl.MainProjectName = "Main.Persistence";
+			this._persistenceLayerSettingControl.MainProjectNamespace = "Main.Persistence";
+			this._persistenceLayerSettingControl.Name = "_persistenceLayerSettingControl";
 			this._persistenceLayerSettingControl.Padding = new System.Windows.Forms.Padding(5);
 			this._persistenceLayerSettingControl.Size = new System.Drawing.Size(497, 179);
 			this._persistenceLayerSettingControl.TabIndex = 1;
@@ -100,15 +100,15 @@ namespace BrideNo.Tools.DDDProjector {
 			// 
 			this._domainLayerSettingControl.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
 						| System.Windows.Forms.AnchorStyles.Right)));
-			this._domainLayerSettingControl.BaseProjectAssemblyName = global::System.String.Intern("Base.Domain");
-			this._domainLayerSettingControl.BaseProjectName = global::System.String.Intern("Base.Domain");
-			this._domainLayerSettingControl.BaseProjectNamespace = global::System.String.Intern("Base.Domain");
-			this._domainLayerSettingControl.LayerName = global::System.String.Intern("ドメインレイヤ");
+			this._domainLayerSettingControl.BaseProjectAssemblyName = "Base.Domain";
+			this._domainLayerSettingControl.BaseProjectName = "Base.Domain";
+			this._domainLayerSettingControl.BaseProjectNamespace = "Base.Domain";
+			this._domainLayerSettingControl.LayerName = "ドメインレイヤ";
 			this._domainLayerSettingControl.Location = new System.Drawing.Point(3, 373);
-			this._domainLayerSettingControl.MainProjectAssemblyName = global::System.String.Intern("Main.Domain");
-			this._domainLayerSettingControl.MainProjectName = global::System.String.Intern("Main.Domain");
-			this._domainLayerSettingControl.MainProjectNamespace = global::System.String.Intern("Main.Domain");
-			this._domainLayerSettingControl.Name = global::System.String.Intern("_domainLayerSettingControl");
+			this._domainLayerSettingControl.MainProjectAssemblyName = "Main.Domain";
+			this._domainLayerSettingControl.MainProjectName = "Main.Domain";
+			this._domainLayerSettingControl.MainProjectNamespace = "Main.Domain";
+			this._domainLayerSettingControl.Name = "_domainLayerSettingControl";
 			this._domainLayerSettingControl.Padding = new System.Windows.Forms.Padding(5);
 			this._domainLayerSettingControl.Size = new System.Drawing.Size(497, 180);
 			this._domainLayerSettingControl.TabIndex = 2;
@@ -120,7 +120,7 @@ namespace BrideNo.Tools.DDDProjector {
 			this._layerSettingsPanel.Controls.Add(this._layerSettingsTableLayoutPanel);
 			this._layerSettingsPanel.Dock = System.Windows.Forms.DockStyle.Fill;
 			this._layerSettingsPanel.Location = new System.Drawing.Point(0, 76);
-			this._layerSettingsPanel.Name = global::System.String.Intern("_layerSettingsPanel");
+			this._layerSettingsPanel.Name = "_layerSettingsPanel";
 			this._layerSettingsPanel.Size = new System.Drawing.Size(537, 260);
 			this._layerSettingsPanel.TabIndex = 1;
 			// 
@@ -133,14 +133,14 @@ namespace BrideNo.Tools.DDDProjector {
 			this._solutionSettingPanel.Controls.Add(this._solutionNameLabel);
 			this._solutionSettingPanel.Dock = System.Windows.Forms.DockStyle.Top;
 			this._solutionSettingPanel.Location = new System.Drawing.Point(0, 0);
-			this._solutionSettingPanel.Name = global::System.String.Intern("_solutionSettingPanel");
+			this._solutionSettingPanel.Name = "_solutionSettingPanel";
 			this._solutionSettingPanel.Size = new System.Drawing.Size(537, 76);
 			this._solutionSettingPanel.TabIndex = 0;
 			// 
 			// _organizationNameTextBox
 			// 
 			this._organizationNameTextBox.Location = new System.Drawing.Point(88, 41);
-			this._organizationNameTextBox.Name = global::System.String.Intern("_organizationNameTextBox");
+			this._organizationNameTextBox.Name = "_organizationNameTextBox";
 			this._organizationNameTextBox.Size = new System.Drawing.Size(427, 19);
 			this._organizationNameTextBox.TabIndex = 3;
 			// 
@@ -148,29 +148,29 @@ namespace BrideNo.Tools.DDDProjector {
 			// 
 			this._organizationNameLabel.AutoSize = true;
 			this._organizationNameLabel.Location = new System.Drawing.Point(10, 41);
-			this._organizationNameLabel.Name = global::System.String.Intern("_organizationNameLabel");
+			this._organizationNameLabel.Name = "_organizationNameLabel";
 			this._organizationNameLabel.Size = new System.Drawing.Size(41, 12);
 			this._organizationNameLabel.TabIndex = 2;
-			this._organizationNameLabel.Text = global::System.String.Intern("組織名");
+			this._organizationNameLabel.Text = "組織名";
 			// 
 			// _solutionNameTextBox
 			// 
 			this._solutionNameTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
 						| System.Windows.Forms.AnchorStyles.Right)));
 			this._solutionNameTextBox.Location = new System.Drawing.Point(88, 16);
-			this._solutionNameTextBox.Name = global::System.String.Intern("_solutionNameTextBox");
+			this._solutionNameTextBox.Name = "_solutionNameTextBox";
 			this._solutionNameTextBox.Size = new System.Drawing.Size(428, 19);
 			this._solutionNameTextBox.TabIndex = 1;
-			this._solutionNameTextBox.Text = global::System.String.Intern("DDDSolution");
+			this._solutionNameTextBox.Text = "DDDSolution";
 			// 
 			// _solutionNameLabel
 			// 
 			this._solutionNameLabel.AutoSize = true;
 			this._solutionNameLabel.Location = new System.Drawing.Point(8, 16);
-			this._solutionNameLabel.Name = global::System.String.Intern("_solutionNameLabel");
+			this._solutionNameLabel.Name = "_solutionNameLabel";
 			this._solutionNameLabel.Size = new System.Drawing.Size(76, 12);
 			this._solutionNameLabel.TabIndex = 0;
-			this._solutionNameLabel.Text = global::System.String.Intern("ソリューション名");
+			this._solutionNameLabel.Text = "ソリューション名";
 			// 
 			// _controlPanel
 			// 
@@ -178,7 +178,7 @@ namespace BrideNo.Tools.DDDProjector {
 			this._controlPanel.Controls.Add(this._creationButton);
 			this._controlPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this._controlPanel.Location = new System.Drawing.Point(0, 336);
-			this._controlPanel.Name = global::System.String.Intern("_controlPanel");
+			this._controlPanel.Name = "_controlPanel";
 			this._controlPanel.Size = new System.Drawing.Size(537, 50);
 			this._controlPanel.TabIndex = 2;
 			// 
@@ -186,10 +186,10 @@ namespace BrideNo.Tools.DDDProjector {
 			// 
 			this._creationButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
 			this._creationButton.Location = new System.Drawing.Point(444, 12);
-			this._creationButton.Name = global::System.String.Intern("_creationButton");
+			this._creationButton.Name = "_creationButton";
 			this._creationButton.Size = new System.Drawing.Size(75, 23);
 			this._creationButton.TabIndex = 0;
-			this._creationButton.Text = global::System.String.Intern("作成");
+			this._creationButton.Text = "作成";
 			this._creationButton.UseVisualStyleBackColor = true;
 			this._creationButton.Click += new System.EventHandler(this._creationButton_Click);
 			// 
@@ -201,8 +201,8 @@ namespace BrideNo.Tools.DDDProjector {
 			this.Controls.Add(this._layerSettingsPanel);
 			this.Controls.Add(this._solutionSettingPanel);
 			this.Controls.Add(this._controlPanel);
-			this.Name = global::System.String.Intern("MainForm");
-			this.Text = global::System.String.Intern("DDDProjector");
+			this.Name = "MainForm";
+			this.Text = "DDDProjector";
 			this._layerSettingsTableLayoutPanel.ResumeLayout(false);
 			this._layerSettingsPanel.ResumeLayout(false);
 			this._solutionSettingPanel.ResumeLayout(false);
